@@ -8,18 +8,13 @@ namespace SelbeRix.Example
     {
         public static void Main(string[] args)
         {
-            Console.WriteLine(string.Format("before init: FromCampaign = \"{0}\"", GTAAdjustService.FromCampaign));
+            Console.WriteLine(string.Format("before init: FromCampaign \"{0}\"", GTAAdjustService.FromCampaign));
             GTAAdjustService.GdprForgetMe();
-            Console.WriteLine(string.Format("before init: forget-me requests = {0}", GTAAdjust.ForgetMeRequests));
             GTAAdjustService.InitAdjust();
-            Console.WriteLine(string.Format("FromAdProvider = {0}", GTAAdjustService.FromAdProvider));
-            Console.WriteLine(string.Format("FromCampaign = {0}", GTAAdjustService.FromCampaign));
-            Console.WriteLine(string.Format("FromApp = {0}", GTAAdjustService.FromApp));
-            Console.WriteLine(string.Format("FromCreative = {0}", GTAAdjustService.FromCreative));
-            Console.WriteLine(string.Format("FromFmt = {0}", GTAAdjustService.FromFmt));
-            Console.WriteLine(string.Format("AdjustType = {0}", GTAAdjustService.AdjustType));
+            Console.WriteLine(string.Format("sources: {0}, {1}, {2}, {3}, {4}, {5}", GTAAdjustService.FromAdProvider, GTAAdjustService.FromCampaign,
+                GTAAdjustService.FromApp, GTAAdjustService.FromCreative, GTAAdjustService.FromFmt, GTAAdjustService.AdjustType));
             GTAAdjustService.GdprForgetMe();
-            Console.WriteLine(string.Format("forget-me requests = {0}", GTAAdjust.ForgetMeRequests));
+            Console.WriteLine(string.Format("forget-me requests: {0}", GTAAdjust.ForgetMeRequests));
             Console.WriteLine(string.Format(AdjustAppEventName.AchievedLevelX, args[0]));
         }
     }

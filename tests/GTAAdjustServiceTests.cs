@@ -14,7 +14,7 @@ namespace SelbeRix.Tests
         }
 
         [Fact]
-        public void InitAdjustStartsThePluginAndHandsOnSourcesAndForgetMe()
+        public void InitAdjustStartsThePlugin()
         {
             Assert.Equal("", GTAAdjustService.FromCampaign);
             GTAAdjustService.GdprForgetMe();
@@ -23,16 +23,11 @@ namespace SelbeRix.Tests
             string[] names = { "ADJUST_AD_PROVIDER", "ADJUST_CAMPAIGN", "ADJUST_APP", "ADJUST_CREATIVE", "ADJUST_FMT", "ADJUST_TYPE" };
             foreach (string name in names)
             {
-                Environment.SetEnvironmentVariable(name, name.ToLower());
+                Environment.SetEnvironmentVariable(name, name);
             }
             GTAAdjustService.InitAdjust();
-
-            Assert.Equal("adjust_ad_provider", GTAAdjustService.FromAdProvider);
-            Assert.Equal("adjust_campaign", GTAAdjustService.FromCampaign);
-            Assert.Equal("adjust_app", GTAAdjustService.FromApp);
-            Assert.Equal("adjust_creative", GTAAdjustService.FromCreative);
-            Assert.Equal("adjust_fmt", GTAAdjustService.FromFmt);
-            Assert.Equal("adjust_type", GTAAdjustService.AdjustType);
+            Assert.Equal(names, new[] { GTAAdjustService.FromAdProvider, GTAAdjustService.FromCampaign, GTAAdjustService.FromApp,
+                GTAAdjustService.FromCreative, GTAAdjustService.FromFmt, GTAAdjustService.AdjustType });
             GTAAdjustService.GdprForgetMe();
             Assert.Equal(1, GTAAdjust.ForgetMeRequests);
         }
