@@ -45,9 +45,9 @@ namespace SelbeRix.Analytics.Adjust
         {
             string libName = "SelbeRix.External.GTAAdjust";
             // The plugin type is looked up by name in Assembly-CSharp so this assembly needs no
-            // compile-time reference to it. If the type is missing, GetType returns null and
-            // CreateInstance throws, so the null check below does not catch that case.
-            GTAAdjust = (IGTAAdjust)Activator.CreateInstance(Assembly.Load("Assembly-CSharp").GetType(libName));
+            // compile-time reference to it.
+            Type libType = Assembly.Load("Assembly-CSharp").GetType(libName);
+            GTAAdjust = libType == null ? null : (IGTAAdjust)Activator.CreateInstance(libType);
             if (GTAAdjust != null)
             {
                 GTAAdjust.Init();
